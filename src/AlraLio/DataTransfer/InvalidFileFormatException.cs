@@ -1,0 +1,9 @@
+using System;
+
+namespace AlraLio.DataTransfer
+{
+	public class InvalidFileFormatException : Exception
+	{
+		public InvalidFileFormatException(){}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AlraLio.DataTransfer
+{
+	public class InvalidSchemaVersionException : Exception
+	{
+		public InvalidSchemaVersionException(){}
+	}
+}

@@ -1,0 +1,4 @@
+namespace ImportExportTest
+{
+	public delegate void ProgressChangedHandler(ProgressChangedArgs a);
+}
