@@ -7,7 +7,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.SqlTypes;
 
-using ImportExportTest.Export;
 
 using AlraLio.Localization;
 

@@ -4,7 +4,7 @@ using System.Text;
 using System.Data;
 using System.ComponentModel;
 using System.Data.SqlClient;
-using Alralio.Localization;
+using AlraLio.Localization;
 
 namespace ImportExportTest
 {

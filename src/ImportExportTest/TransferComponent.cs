@@ -2,8 +2,6 @@
          using System.Data.SqlClient;
          using System.Data;
          using AlraLio.Localization;
-         using AlraLio.Tracer;
-         using AlraLio.Databases.ColorDatabase;
          namespace ImportExportTest
          {
              /// <summary>
