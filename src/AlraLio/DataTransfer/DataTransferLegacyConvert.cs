@@ -56,13 +56,13 @@ public class DataTransferLegacyConvert
 
         // Now add the accumulated tolerance rows
         rowsToAdd.ForEach(dr => ttTable.Rows.Add(dr));
-        ttTable.AcceptChanges();
     }
 
     private static DataRow AddTarTolsForMeasCond(DataTable ttTable, DataRow ttRow, int csdType)
     {
         DataRow retVal = ttTable.NewRow();
         retVal["ttattID"] = ttRow["ttattID"];
+        retVal["ttcoID"] = ttRow["ttcoID"];
         retVal["ttTarget"] = ttRow["ttTarget"];
         retVal["ttActionTolerance"] = ttRow["ttActionTolerance"];
         retVal["ttControlTolerance"] = ttRow["ttControlTolerance"];

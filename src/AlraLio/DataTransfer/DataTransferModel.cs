@@ -111,10 +111,11 @@ namespace AlraLio.DataTransfer
 						int jbID_SqlServer = ImportJobTable();
 
 						OnProgressChange( progress += 4, ResourceBundleDataTransfer.Instance.GetString( "Jobs" ) );
-						tc.DaJobNotes.Update( ds );
+						tc.DaNotes.Update( ds );
 										
 						OnProgressChange( progress += 4, ResourceBundleDataTransfer.Instance.GetString( "Job Notes" ) );
-						tc.DaNotes.Update( ds );
+						this.UpdateJobNotes(jbID_SqlServer);
+						tc.DaJobNotes.Update( ds );
 
 						OnProgressChange( progress += 4, ResourceBundleDataTransfer.Instance.GetString( "Presses" ) );
 						CheckAndAddColumn( "Presses", "prAlleyZoneWidth", typeof( float ) );
@@ -570,10 +571,26 @@ namespace AlraLio.DataTransfer
             // database id.
             int pjKey = (int)m_WorkingDataSet.Tables["Projects"].Rows[0][0];
 
+            KeySync syn = m_keySync;
+            int notIndex = m_WorkingDataSet.Tables.IndexOf("Notes");
+
             foreach (DataRow row in m_WorkingDataSet.Tables["ProjectNotes"].Rows)
             {
                 //update the fk
                 row["pnpjID"] = pjKey;
+                row["pnnotID"] = syn.GetKey(notIndex, (int)row["pnnotID"], "notID");
+            }
+        }
+
+        private void UpdateJobNotes(int jobKey)
+        {
+            KeySync syn = m_keySync;
+            int notIndex = m_WorkingDataSet.Tables.IndexOf("Notes");
+
+            foreach (DataRow row in m_WorkingDataSet.Tables["JobNotes"].Rows)
+            {
+                row["jnjbID"] = jobKey;
+                row["jnnotID"] = syn.GetKey(notIndex, (int)row["jnnotID"], "notID");
             }
         }
 
