@@ -99,6 +99,17 @@ namespace SqlServerStandIn
                     if (!text) return value;
                     return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(value) : Encoding.Latin1.GetString(value);
                 }
+                case 0x63:  // NTEXT: how the client sends a statement longer than 4000 characters
+                case 0x23:  // TEXT
+                case 0x22:  // IMAGE
+                {
+                    UInt32();
+                    if (type != 0x22) Bytes(5);     // collation
+                    uint length = UInt32();
+                    if (length == uint.MaxValue) return DBNull.Value;
+                    byte[] value = Bytes((int)length);
+                    return type == 0x63 ? Encoding.Unicode.GetString(value) : type == 0x23 ? Encoding.Latin1.GetString(value) : (object)value;
+                }
                 default:
                     throw new NotSupportedException("Unsupported parameter type 0x" + type.ToString("X2") + ".");
             }
