@@ -15,6 +15,7 @@ namespace AlraLio.DataTransfer
 	sealed class StandIn : IDisposable
 	{
 		readonly Process m_Process;
+		readonly string m_Database = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 		public readonly string ConnectionString;
 
 		public static string Root
@@ -27,7 +28,7 @@ namespace AlraLio.DataTransfer
 			StringBuilder arguments = new StringBuilder();
 			arguments.AppendFormat("\"{0}\" --port 0 --database \"{1}\" \"{2}\"",
 				Path.Combine(Root, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServerStandIn.dll"),
-				Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"),
+				m_Database,
 				Path.Combine(Root, "src", "Database", "Schema.sql"));
 			foreach (string script in scripts)
 				arguments.AppendFormat(" \"{0}\"", Path.Combine(Root, "tests", "data", script));
@@ -70,6 +71,7 @@ namespace AlraLio.DataTransfer
 		{
 			m_Process.Kill();
 			m_Process.WaitForExit();
+			File.Delete(m_Database);
 		}
 	}
 }
