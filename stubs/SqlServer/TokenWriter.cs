@@ -113,6 +113,9 @@ namespace SqlServerStandIn
 
         static bool IsText(string type) { return type.EndsWith("char") || type.EndsWith("text"); }
 
+        // Text and binary values carry their length (or are PLP for the (max) types).
+        static bool IsLengthPrefixed(string type) { return IsText(type) || type.EndsWith("binary") || type == "image"; }
+
         void TypeInfo(ColumnInfo column)
         {
             switch (column.Type)
@@ -145,7 +148,7 @@ namespace SqlServerStandIn
 
         bool IsMax(ColumnInfo column)
         {
-            return column.Size <= 0 && (IsText(column.Type) || column.Type == "varbinary" || column.Type == "image");
+            return column.Size <= 0 && IsLengthPrefixed(column.Type);
         }
 
         void Value(ColumnInfo column, object value)
@@ -154,7 +157,7 @@ namespace SqlServerStandIn
             if (value == null || value is DBNull)
             {
                 if (IsMax(column)) Bytes(BitConverter.GetBytes(ulong.MaxValue));
-                else if (IsText(column.Type) || column.Type == "binary" || column.Type == "varbinary") UInt16(0xFFFF);
+                else if (IsLengthPrefixed(column.Type)) UInt16(0xFFFF);
                 else Byte(0);
                 return;
             }
@@ -190,7 +193,7 @@ namespace SqlServerStandIn
                     Bytes(value is byte[] ? (byte[])value : Guid.Parse((string)value).ToByteArray());
                     return;
             }
-            if (IsText(column.Type) || column.Type == "binary" || column.Type == "varbinary" || column.Type == "image")
+            if (IsLengthPrefixed(column.Type))
             {
                 byte[] bytes = value as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(value, invariant));
                 if (IsMax(column))
