@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using ImportExportTest;
 using NUnit.Framework;
 
@@ -103,6 +107,16 @@ namespace AlraLio.DataTransfer
 		}
 
 		[Test]
+		public void LoadRefusesAFileThatHoldsAnotherType()
+		{
+			string file = Path.GetTempFileName();
+			using (FileStream stream = File.Create(file))
+				new BinaryFormatter().Serialize(stream, new List<string> { "Brochure" });
+			Assert.Throws<SerializationException>(() => ImportExportFile.Load(file));
+			File.Delete(file);
+		}
+
+		[Test]
 		public void ImportWritesTheJobUnderNewKeys()
 		{
 			// The target already holds job 7 with the file's keys; the copy is renamed so it is no duplicate.
@@ -174,6 +188,23 @@ namespace AlraLio.DataTransfer
 			}
 		}
 
+		[Test]
+		public void TheComponentSavesAChangedPress()
+		{
+			using (StandIn target = new StandIn("Lookup.sql", "Job.sql"))
+			using (TransferComponent transfer = new TransferComponent(new SqlConnection(target.ConnectionString)))
+			{
+				SqlDataAdapter presses = (SqlDataAdapter)typeof(TransferComponent)
+					.GetField("DaPresses", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(transfer);
+				DataSet ds = new DataSet();
+				presses.SelectCommand.Parameters[0].Value = JOB;
+				presses.Fill(ds);
+				ds.Tables["Presses"].Rows[0]["prAlleyZoneWidth"] = 2.25;
+				presses.Update(ds);
+				Assert.AreEqual(new object[] { 2.25 }, target.Column("SELECT prAlleyZoneWidth FROM Presses"));
+			}
+		}
+
 		/// <summary>The export, turned into the layout of an older file.</summary>
 		ImportExportFile LegacyFile(int densityAttributeType)
 		{
@@ -187,6 +218,7 @@ namespace AlraLio.DataTransfer
 			Drop(ds, "Presses", "prAlleyZoneWidth");
 			Drop(ds, "SheetSides", "ssStandardType");
 			Drop(ds, "TarTols", "ttcsdType");
+			Drop(ds, "Colors", "cojbID");
 			ds.Tables.Remove("InkWellKeysOffStatus");
 
 			// Colors.cocodID names the colour's data; ColorData names its spectral rows

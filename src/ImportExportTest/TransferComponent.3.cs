@@ -185,7 +185,7 @@ namespace ImportExportTest
 			// sqlInsertCommand10
 			// 
 			this.sqlInsertCommand10.CommandText = "INSERT INTO SheetNumbers (snshID, snNumber, snssID) VALUES (@snshID, @snNumber, @" +
-    "snssID) SELECT * FROM SheetNumbers WHERE snshID = @@IDENTITY";
+    "snssID) SELECT * FROM SheetNumbers WHERE snshID = @snshID AND snssID = @snssID";
 			this.sqlInsertCommand10.Connection = this.conIntelliTrax;
 			this.sqlInsertCommand10.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@snshID", System.Data.SqlDbType.Int, 4, "snshID"),

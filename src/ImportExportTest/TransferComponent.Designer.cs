@@ -65,6 +65,7 @@ namespace ImportExportTest
 			new System.Data.SqlClient.SqlParameter("@prZoneAscendingTop", System.Data.SqlDbType.Bit, 1, "prZoneAscendingTop"),
 			new System.Data.SqlClient.SqlParameter("@prZoneAscendingBottom", System.Data.SqlDbType.Bit, 1, "prZoneAscendingBottom"),
 			new System.Data.SqlClient.SqlParameter("@prNumInkWells", System.Data.SqlDbType.Int, 4, "prNumInkWells"),
+			new System.Data.SqlClient.SqlParameter("@prAlleyZoneWidth", System.Data.SqlDbType.Float, 8, "prAlleyZoneWidth"),
 			new System.Data.SqlClient.SqlParameter("@Original_prID", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 0, 0, "prID", System.Data.DataRowVersion.Original, null),
 			new System.Data.SqlClient.SqlParameter("@Original_prComments", System.Data.SqlDbType.NVarChar, 200, System.Data.ParameterDirection.Input, false, 0, 0, "prComments", System.Data.DataRowVersion.Original, null),
 			new System.Data.SqlClient.SqlParameter("@Original_prName", System.Data.SqlDbType.NVarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "prName", System.Data.DataRowVersion.Original, null),

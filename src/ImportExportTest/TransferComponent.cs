@@ -369,6 +369,7 @@
                      catch (Exception e)
                      {
                          Console.WriteLine(e);
+                         throw;
                      }
          
                      // SqlClient rejects commands that run on a connection with a pending local

@@ -897,6 +897,9 @@ namespace AlraLio.DataTransfer
 			m_WorkingDataSet.Tables["ColorTypes"].Clear();
 			m_transfer.DAColorTypes.Fill( m_WorkingDataSet );
 
+			// Older files lack the colour's job column; it is added so every colour gets the new job key
+			this.CheckAndAddColumn( "Colors", "cojbID", typeof( int ) );
+
 			// assign the new colortype ids
 			foreach(DataRow row in m_WorkingDataSet.Tables["Colors"].Rows)
 			{

@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
@@ -65,6 +67,7 @@ namespace AlraLio.DataTransfer
         {
             ImportExportFile importExportFile = null;
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new TransferFileBinder();
             using (FileStream fileStream = new FileStream(fileName, FileMode.Open))
             {
                 importExportFile = bf.Deserialize(fileStream) as ImportExportFile;
@@ -105,6 +108,31 @@ namespace AlraLio.DataTransfer
             m_jobID = info.GetInt32("m_jobID");
         }
 
+        #endregion
+
+        #region Deserialization Binder
+        /// <summary>
+        /// Lets Load build only the types that Save writes: this file, its data set and the
+        /// collections and values that the data set stores its rows in. A file that names any
+        /// other type is refused before that type is created.
+        /// </summary>
+        sealed class TransferFileBinder : SerializationBinder
+        {
+            static readonly Type[] AllowedTypes = { typeof(ImportExportFile), typeof(DataSet), typeof(SerializationFormat), typeof(PropertyCollection),
+                typeof(Hashtable), typeof(ArrayList), typeof(BitArray), typeof(Guid), typeof(Version) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in AllowedTypes)
+                {
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == new AssemblyName(assemblyName).Name)
+                    {
+                        return type;
+                    }
+                }
+                throw new SerializationException(String.Format("{0} is not part of a transfer file", typeName));
+            }
+        }
         #endregion
 
         #region Member Variables
