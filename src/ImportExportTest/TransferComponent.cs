@@ -278,7 +278,7 @@
                      // Integer division sets the step size, so the last reported value can fall
                      // short of 100. With 28 components, 100 / 28 = 3 and the last fill reports 3
                      // * 28 = 84. Export therefore sends 100 itself once every fill is done.
-                     int iter = Convert.ToInt32(100/components.Components.Count);
+                     int step = 100/components.Components.Count;
                      for (int index = 0; index < components.Components.Count; ++index)
                      {
                          SqlDataAdapter da = components.Components[index] as SqlDataAdapter;
@@ -297,7 +297,7 @@
                              // which it is after VerifyJob. Rows go into the table named by the
                              // adapter's table mappings.
                              da.Fill(ds);
-                             int progressPercentage = Convert.ToInt32(iter * (index + 1));
+                             int progressPercentage = step * (index + 1);
                              OnExportMessageChanged(progressPercentage, currentExportMessage);
                          }
                      }
@@ -377,7 +377,6 @@
                      // adapter command is bound to this transaction below.
                      SqlTransaction transaction = conIntelliTrax.BeginTransaction();
                      m_Transaction = transaction;
-                     SqlConnection connection = conIntelliTrax;
                      for (int index = 0; index < components.Components.Count; ++index)
                      {
                          SqlDataAdapter da = components.Components[index] as SqlDataAdapter;
@@ -387,17 +386,17 @@
                              // delete commands are bound only where they exist.
                              da.SelectCommand.Transaction = transaction;
                              da.InsertCommand.Transaction = transaction;
-                             da.SelectCommand.Connection = connection;
-                             da.InsertCommand.Connection = connection;
+                             da.SelectCommand.Connection = conIntelliTrax;
+                             da.InsertCommand.Connection = conIntelliTrax;
                              if (da.UpdateCommand != null)
                              {
                                  da.UpdateCommand.Transaction = transaction;
-                                 da.UpdateCommand.Connection = connection;
+                                 da.UpdateCommand.Connection = conIntelliTrax;
                              }
                              if (da.DeleteCommand != null)
                              {
                                  da.DeleteCommand.Transaction = transaction;
-                                 da.DeleteCommand.Connection = connection;
+                                 da.DeleteCommand.Connection = conIntelliTrax;
                              }
                          }
                      }

@@ -88,15 +88,14 @@ namespace AlraLio.DataTransfer
 			{
 				conn.Open();
 
-				using (var transfer = m_transfer = new TransferComponent( conn ))
+				using (var tc = m_transfer = new TransferComponent( conn ))
 				{
-					TransferComponent tc = this.m_transfer;
 					SqlTransaction tran = tc.BeginTransaction();
 					try
 					{
-						string standAppIsImportMustMatch = ResourceBundleDataTransfer.Instance.GetString( "Importing" );
+						string importingMessage = ResourceBundleDataTransfer.Instance.GetString( "Importing" );
 
-						this.OnProgressChange( 10, standAppIsImportMustMatch );
+						this.OnProgressChange( 10, importingMessage );
 
 						// The duplicate check runs inside the transaction, so the throw rolls back
 						// before anything is written.
@@ -309,7 +308,7 @@ namespace AlraLio.DataTransfer
 			foreach(DataRow row in m_WorkingDataSet.Tables["TarTols"].Rows)
 			{
 				// Update AttributeIDs
-				row["ttattID"] = GetAttributeKey((int)row["ttattID"]);;
+				row["ttattID"] = GetAttributeKey((int)row["ttattID"]);
 			
 				// Update Colors
 				row["ttcoID"] = syn.GetKey(coIndex, (int)row["ttcoID"], "coID");
@@ -644,8 +643,7 @@ namespace AlraLio.DataTransfer
 					        int projTargetID = (int)row["pjProfilingTargetID"];
 					        if (projTargetID != -1)
 					        {
-						        int oldTarKey = (int) row["pjProfilingTargetID"];
-						        row["pjProfilingTargetID"] = syn.GetKey(currentProfilingTargetIndex, oldTarKey, "pftgID");
+						        row["pjProfilingTargetID"] = syn.GetKey(currentProfilingTargetIndex, projTargetID, "pftgID");
 					        }
 				        }
 				        else
@@ -724,7 +722,7 @@ namespace AlraLio.DataTransfer
 				int ssTableIndex = m_WorkingDataSet.Tables.IndexOf("SheetSides");
 				int coTableIndex = m_WorkingDataSet.Tables.IndexOf("Colors");
 
-				bool hasSelectedForMeokColumn = CheckHasIsSelectedForMakeOKColumn();
+				bool hasSelectedForMakeOKColumn = CheckHasIsSelectedForMakeOKColumn();
 
 				foreach(DataRow row in m_WorkingDataSet.Tables["InkWells"].Rows)
 				{
@@ -735,7 +733,7 @@ namespace AlraLio.DataTransfer
 
 					// Files without iwIsSelectedForMakeOK derive it from the sheet side; the sheet
 					// side key must already be remapped, because the lookup uses the new ssID.
-					if(!hasSelectedForMeokColumn)
+					if(!hasSelectedForMakeOKColumn)
 					{
 						this.SetIsSelectedForMakeOKFromSheetSide(newkey, row);
 					}
@@ -1228,8 +1226,8 @@ namespace AlraLio.DataTransfer
 
 			// The command must share the open transaction, otherwise it would run outside it and
 			// the import rollback could not cover it.
-			SqlCommand cmd2 = new SqlCommand(strSelect.ToString(), m_transfer.conIntelliTrax, m_transfer.Transaction);
-			object result = cmd2.ExecuteScalar();
+			SqlCommand cmd = new SqlCommand(strSelect.ToString(), m_transfer.conIntelliTrax, m_transfer.Transaction);
+			object result = cmd.ExecuteScalar();
 			// An attribute with the same type and status is reused when present; zero or no result
 			// means none exists, and a new row is inserted inside the current transaction.
 			int ret = (result == null || result == DBNull.Value) ? 0 : (int) result;

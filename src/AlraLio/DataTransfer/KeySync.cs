@@ -43,10 +43,10 @@ namespace AlraLio.DataTransfer
 			{
 				DataRow drModified;
 				DataRow drUnmodified;
-				GetDataRows(tableIndex,i,out drModified,out drUnmodified);
-				if((long)drModified[columnName] == key) 
+				GetDataRows(tableIndex,i,out drUnmodified,out drModified);
+				if((long)drUnmodified[columnName] == key) 
 				{
-					returnKey = (long)drUnmodified[columnName];
+					returnKey = (long)drModified[columnName];
 					break;
 				}
 			}
@@ -57,8 +57,6 @@ namespace AlraLio.DataTransfer
 		#region Private Functions
 		private void GetDataRows(int tableIndex,int i,out DataRow drUnmodified,out DataRow drModified)
 		{
-			drUnmodified = null;
-			drModified = null;
 			drUnmodified = m_dsUnModified.Tables[tableIndex].Rows[i];
 			drModified = m_dsWorkingDataSet.Tables[tableIndex].Rows[i];
 		}
