@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
