@@ -902,17 +902,7 @@ namespace AlraLio.DataTransfer
 			foreach(DataRow row in m_WorkingDataSet.Tables["Colors"].Rows)
 			{
 				row["cocotID"] = GetNewColorTypeKey((int)row["cocotID"]);
-				//only gets this when exporting a job legacy upload
-
-                try
-                {
-                    //old code assumes table/property exists but not good to do in more recent self updating code
-                    row["cojbID"] = jobKey;
-                }
-                catch (System.InvalidCastException)
-                {
-                    //do nothing with the execption, just means we are doing a select table column such that the job was an legacy type
-                }
+				row["cojbID"] = jobKey;
             }
 
 
