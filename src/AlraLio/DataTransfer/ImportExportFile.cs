@@ -123,9 +123,10 @@ namespace AlraLio.DataTransfer
 
             public override Type BindToType(string assemblyName, string typeName)
             {
+                string assembly = new AssemblyName(assemblyName).Name;
                 foreach (Type type in AllowedTypes)
                 {
-                    if (type.FullName == typeName && type.Assembly.GetName().Name == new AssemblyName(assemblyName).Name)
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == assembly)
                     {
                         return type;
                     }
